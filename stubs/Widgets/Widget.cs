@@ -38,19 +38,25 @@ namespace NineRays.Win.Widgets
 		{
 			Graphics g = e.Graphics;
 			g.SmoothingMode = SmoothingMode.AntiAlias;
-			Rectangle r = ClientRectangle;
 			if (Bevel.Style != BevelStyle.None)
-			{
-				ControlPaint.DrawBorder3D(g, r, Bevel.Style == BevelStyle.Inset ? Border3DStyle.Sunken : Border3DStyle.Raised);
-				r.Inflate(-2, -2);
-				if (Bevel.InnerBorder)
-				{
-					g.DrawRectangle(SystemPens.ControlDarkDark, r.X, r.Y, r.Width - 1, r.Height - 1);
-					r.Inflate(-1, -1);
-				}
-			}
+				ControlPaint.DrawBorder3D(g, ClientRectangle, Bevel.Style == BevelStyle.Inset ? Border3DStyle.Sunken : Border3DStyle.Raised);
+			Rectangle r = Inside;
+			if (Bevel.InnerBorder)
+				g.DrawRectangle(SystemPens.ControlDarkDark, r.X - 1, r.Y - 1, r.Width + 1, r.Height + 1);
 			if (r.Width > 0 && r.Height > 0)
 				Draw(g, r);
+		}
+
+		/// <summary>The client area inside the bevel.</summary>
+		protected Rectangle Inside
+		{
+			get
+			{
+				Rectangle r = ClientRectangle;
+				int edge = Bevel.Style == BevelStyle.None ? 0 : Bevel.InnerBorder ? 3 : 2;
+				r.Inflate(-edge, -edge);
+				return r;
+			}
 		}
 
 		/// <summary>Draws the widget's face inside its bevel.</summary>
