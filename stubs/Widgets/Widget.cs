@@ -47,6 +47,12 @@ namespace NineRays.Win.Widgets
 				Draw(g, r);
 		}
 
+		protected override void OnTextChanged(EventArgs e)
+		{
+			Invalidate();
+			base.OnTextChanged(e);
+		}
+
 		/// <summary>The client area inside the bevel.</summary>
 		protected Rectangle Inside
 		{
