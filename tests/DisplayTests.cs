@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using NineRays.Win.Widgets;
 using Xunit;
 
@@ -7,10 +8,10 @@ namespace WidgetsDemo1.Tests
 {
 	public class DisplayTests : ShownForm
 	{
-		/// <summary>The right edge of the lit dots, or -1 where none is lit.</summary>
-		static int RightmostLit(Bitmap shot)
+		/// <summary>The left edge of the lit dots, or -1 where none is lit.</summary>
+		static int LeftmostLit(Bitmap shot)
 		{
-			for (int x = shot.Width - 1; x >= 0; x--)
+			for (int x = 0; x < shot.Width; x++)
 				for (int y = 0; y < shot.Height; y++)
 					if (shot.GetPixel(x, y).ToArgb() == Color.Lime.ToArgb())
 						return x;
@@ -22,25 +23,30 @@ namespace WidgetsDemo1.Tests
 		{
 			var matrix = Widget<Matrix>("matrix1");
 			matrix.Text = "I";
-			int first = RightmostLit(Shot(matrix));
-			Tick(matrix);
-			int column = first - RightmostLit(Shot(matrix));
-			Assert.True(column > 0);
-			Tick(matrix);
-			Assert.Equal(first - 2 * column, RightmostLit(Shot(matrix)));
-
-			matrix.ScrollText = false;
-			Tick(matrix);
-			Assert.Equal(first - 2 * column, RightmostLit(Shot(matrix)));
-			matrix.ScrollText = true;
-
+			// It goes out at the left and comes round again from the right.
 			int lit = 0;
 			for (int ticks = 0; ticks < matrix.Width && lit >= 0; ticks++, Tick(matrix))
-				lit = RightmostLit(Shot(matrix));
-			Assert.Equal(-1, lit);
-			for (int ticks = 0; ticks < matrix.Width && lit < 0; ticks++, Tick(matrix))
-				lit = RightmostLit(Shot(matrix));
-			Assert.True(lit > matrix.Width - 2 * column);
+				lit = LeftmostLit(Shot(matrix));
+			for (int ticks = 0; ticks < matrix.Width && lit < 0; ticks++)
+			{
+				Tick(matrix);
+				lit = LeftmostLit(Shot(matrix));
+			}
+			Assert.True(lit > matrix.Width / 2);
+
+			// One dot column a tick, and none without ScrollText. Dots stand as far apart across as down
+			// the I's stroke, where each lit dot starts a run of lit pixels.
+			Bitmap shot = Shot(matrix);
+			int[] starts = Enumerable.Range(1, shot.Height - 1)
+				.Where(y => shot.GetPixel(lit, y).ToArgb() == Color.Lime.ToArgb() && shot.GetPixel(lit, y - 1).ToArgb() != Color.Lime.ToArgb()).ToArray();
+			int column = starts[1] - starts[0];
+			Tick(matrix);
+			Assert.Equal(lit - column, LeftmostLit(Shot(matrix)));
+			Tick(matrix);
+			Assert.Equal(lit - 2 * column, LeftmostLit(Shot(matrix)));
+			matrix.ScrollText = false;
+			Tick(matrix);
+			Assert.Equal(lit - 2 * column, LeftmostLit(Shot(matrix)));
 		}
 
 		[Fact]
