@@ -25,8 +25,8 @@ namespace NineRays.Win.Widgets
 			set { this.value = Math.Max(minimum, Math.Min(100, value)); Invalidate(); }
 		}
 
-		/// <summary>How far along the range Value stands, from 0 to 1.</summary>
-		protected float Fraction => (value - minimum) / (100f - minimum);
+		/// <summary>How far along the range a value stands, from 0 to 1.</summary>
+		protected float FractionOf(float v) => (v - minimum) / (100f - minimum);
 
 		/// <summary>The value that far along the range.</summary>
 		protected int At(double fraction) => minimum + (int)Math.Round(fraction * (100 - minimum));
@@ -85,7 +85,7 @@ namespace NineRays.Win.Widgets
 		/// <summary>The point at a radius from the centre c, at the angle of value v on the scale.</summary>
 		protected PointF OnScale(PointF c, float radius, float v)
 		{
-			double angle = (135 + 270 * (v - Minimum) / (100 - Minimum)) * Math.PI / 180;
+			double angle = (135 + 270 * FractionOf(v)) * Math.PI / 180;
 			return new PointF(c.X + radius * (float)Math.Cos(angle), c.Y + radius * (float)Math.Sin(angle));
 		}
 
@@ -149,7 +149,7 @@ namespace NineRays.Win.Widgets
 
 		protected override void Draw(Graphics g, Rectangle r)
 		{
-			int top = r.Bottom - (int)Math.Round(r.Height * Fraction);
+			int top = r.Bottom - (int)Math.Round(r.Height * FractionOf(Value));
 			if (Smooth)
 			{
 				g.FillRectangle(dim, r);
@@ -179,7 +179,7 @@ namespace NineRays.Win.Widgets
 
 		protected override void Draw(Graphics g, Rectangle r)
 		{
-			float left = r.X + thumb, width = r.Width - 2 * thumb, x = left + width * Fraction;
+			float left = r.X + thumb, width = r.Width - 2 * thumb, x = left + width * FractionOf(Value);
 			float y = r.Y + (ShowNumbers ? r.Height / 3f : r.Height / 2f), h = r.Height / 3f;
 			using (var pen = new Pen(ForeColor, 2))
 				g.DrawLine(pen, left, y, left + width, y);
@@ -188,7 +188,7 @@ namespace NineRays.Win.Widgets
 			else
 				Fill(g, ShapeKinds.Rectangle, new RectangleF(x - thumb, y - h, 2 * thumb, 2 * h), ForeColor, ControlPaint.LightLight(ForeColor));
 			for (int v = Minimum; ShowNumbers && v <= 100; v += 20)
-				DrawCentred(g, v.ToString(), Font, new RectangleF(left + width * (v - Minimum) / (100 - Minimum) - 15, y + h, 30, Font.Height), ForeColor);
+				DrawCentred(g, v.ToString(), Font, new RectangleF(left + width * FractionOf(v) - 15, y + h, 30, Font.Height), ForeColor);
 		}
 
 		protected override int? ValueAt(Point p)
