@@ -27,8 +27,7 @@ namespace WidgetsDemo1
 			// Managed objects are released only on an explicit Dispose, not from the finalizer.
 			if( disposing )
 			{
-				// components is never assigned in the shown code, so this check keeps Dispose from
-				// throwing.
+				// components is never assigned, so this check keeps Dispose from throwing.
 				if (components != null) 
 				{
 					components.Dispose();
